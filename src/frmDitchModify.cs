@@ -1,0 +1,9 @@
+using System;
+using System.Windows.Forms;
+
+namespace AltaRex
+{
+    public class frmDitchModify : Form
+    {
+    }
+}
