@@ -359,11 +359,11 @@ namespace AltaRex
 
                 myConnection = new SQLiteConnection("Data Source=" + frmMain.current_database);
                 myConnection.Open();
-                // Unlike the other two updates this one has no ditch filter, so every
-                // DITCH_SECTION row with this section number is renamed, whatever its ditch.
-                string updateString = "UPDATE DITCH_SECTION SET SECTION_NUMBER = @new WHERE " + "SECTION_NUMBER = @current";
+                // Like the other two updates this one renames the section of this ditch only.
+                string updateString = "UPDATE DITCH_SECTION SET SECTION_NUMBER = @new WHERE DITCH_NUMBER = @ditch AND " + "SECTION_NUMBER = @current";
                 SQLiteCommand myCommand1 = new SQLiteCommand(updateString, myConnection);
                 myCommand1.Parameters.AddWithValue("@new", new_idnumber);
+                myCommand1.Parameters.AddWithValue("@ditch", frmDitch.ditchNumber);
                 myCommand1.Parameters.AddWithValue("@current", current_idnumber);
                 // The three updates are not in a transaction; a failure partway leaves some tables
                 // renamed and others not.
