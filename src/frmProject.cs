@@ -154,6 +154,10 @@ namespace AltaRex
                 // Validate pushes pending control edits into the binding, EndEdit commits the row,
                 // and only then does Update write it. Reordering these would lose the last edit.
                 this.Validate();
+                // Mono implements neither Validate nor EndEdit's pull from the bound boxes, so
+                // every binding is written here first.
+                foreach (Binding b in this.pROJECTBindingSource.CurrencyManager.Bindings)
+                    b.WriteValue();
                 this.pROJECTBindingSource.EndEdit();
                 this.pROJECTTableAdapter.Update(this.altaRexDataSet.PROJECT);
 

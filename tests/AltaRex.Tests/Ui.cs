@@ -85,7 +85,10 @@ namespace AltaRex.Tests
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && steps.Peek().Key.IsInstanceOfType(f));
                 if (form != null)
                 {
-                    steps.Dequeue().Value(form);
+                    // Run after this tick: Mono's timer does not tick again inside its own tick,
+                    // so a message box that the step opens would never be answered.
+                    Action<Form> act = steps.Dequeue().Value;
+                    form.BeginInvoke(new Action(() => act(form)));
                 }
             }
         }
