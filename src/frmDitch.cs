@@ -358,6 +358,8 @@ namespace AltaRex
                 // 1. Set Ditch add mode
                 // 2. Open a ditch edit panel
                 this.dITCHBindingSource.AddNew();
+                // Mono's AddNew leaves Position on the old row; the pending row is the last one.
+                this.dITCHBindingSource.Position = this.dITCHBindingSource.Count - 1;
                 // The ditch number can be typed only while adding. editDitch disables it, so
                 // renaming goes through Modify Ditch Number.
                 Ditch_Number.Enabled = true;
@@ -414,10 +416,14 @@ namespace AltaRex
                 else
                     comments.Text = "Decreasing Stations";
                 
-                // This order matters. Validate pushes the focused box's text into its binding,
-                // EndEdit commits the row to the DataTable, and only then does Update write it to
-                // the database.
+                // This order matters. Validate pushes the focused box's text into its binding
+                // (Mono implements neither Validate nor EndEdit's pull from the bound boxes, so
+                // every detail box's binding is written next), EndEdit commits the row to the
+                // DataTable, and only then does Update write it to the database.
                 Validate();
+                foreach (Control box in GBDitchDetails.Controls)
+                    foreach (Binding b in box.DataBindings)
+                        b.WriteValue();
                 dITCHBindingSource.EndEdit();
                 dITCHTableAdapter.Update(this.altaRexDataSet.DITCH);
                 dITCHBindingSource.ResetBindings(false);
