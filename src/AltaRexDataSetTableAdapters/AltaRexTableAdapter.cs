@@ -96,6 +96,10 @@ namespace AltaRex.AltaRexDataSetTableAdapters
         {
             get { return table.Adapter; }
         }
+
+        public int Fill(DataTable dataTable) { return table.Fill(dataTable); }
+
+        public int Update(DataTable dataTable) { return table.Update(dataTable); }
     }
 
     public partial class SECTION_LININGTableAdapter
