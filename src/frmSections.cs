@@ -1261,7 +1261,7 @@ namespace AltaRex
             this.label5.AutoSize = true;
             this.label5.Location = new System.Drawing.Point(10, 145);
             this.label5.Name = "label5";
-            this.label5.Text = "Bottom Width, Side Slopes L, R";
+            this.label5.Text = "Bottom Width, Slopes L, R";
             // 
             // label6
             // 

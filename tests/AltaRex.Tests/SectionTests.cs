@@ -172,19 +172,27 @@ namespace AltaRex.Tests
         }
 
         [Fact]
-        public void BlankSectionNumberIsRefusedAndNothingSaved()
+        public void BlankSectionNumberOrAStationThatDoesNotComputeIsRefusedAndNothingSaved()
         {
             frmDitch ditch = OpenDitch("TFM");
-            Ui.Answers.Enqueue("OK");
-            Ui.Answers.Enqueue("Yes");
+            foreach (string answer in new[] { "OK", "OK", "Yes" })
+            {
+                Ui.Answers.Enqueue(answer);
+            }
             Sections(ditch, f =>
             {
                 Ui.Click(f, "addSectionToolStripMenuItem");
                 Ui.Set(f, "to_sectionL", "15");
                 Ui.Set(f, "to_sectionR", "50");
                 Later(f, "saveSectionToolStripMenuItem");
+            }, f =>
+            {
+                Ui.Set(f, "Section_Number", "S1");
+                Ui.Set(f, "to_sectionL", "");
+                Later(f, "saveSectionToolStripMenuItem");
             });
-            Assert.Equal(new[] { "Section Number Cannot Be Blank!", "Exit without Saving?" }, Ui.Messages);
+            Assert.Equal(new[] { "Section Number Cannot Be Blank!", "Exit without Saving?" }, new[] { Ui.Messages[0], Ui.Messages[2] });
+            Assert.Equal(3, Ui.Messages.Count);
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DITCH_SECTION"));
         }
 
