@@ -225,6 +225,8 @@ namespace AltaRex
                 }
                 activate_menu("ANY");
                 dITCH_SECTIONBindingSource.AddNew();
+                // Mono's AddNew leaves Position on the old row; the pending row is the last one.
+                dITCH_SECTIONBindingSource.Position = dITCH_SECTIONBindingSource.Count - 1;
                 ((DataRowView)dITCH_SECTIONBindingSource.Current)["DITCH_NUMBER"] = frmDitch.ditchNumber;
                 Section_Number.Enabled = cboPreSection.Enabled = true;
                 cboPreSection.SelectedIndex = 0;

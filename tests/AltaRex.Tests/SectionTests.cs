@@ -117,6 +117,7 @@ namespace AltaRex.Tests
             Assert.Equal(new[] { "None,S1", "15", "50", "100", "2", "10", "TrueTrue" }, carried);
             Assert.Equal(new[] { "1550", "2000", "450.000", "0.0111", "4.000", "2.200", F(0.9 * I2), F(2.2 * I2) },
                 new[] { "FROM_SECTION", "TO_SECTION", "SECTION_LENGTH", "SLOPE_RTTR", "ACC_AREA", "ACC_CA", "SECQ2", "ACCQ2" }.Select(c => Col(c, "S2")));
+            Assert.Equal("S1,S2|1550|7", Numbers("D1") + "|" + Col("TO_SECTION", "S1") + "|" + Col("ACCQ2", "S1"));
         }
 
         [Fact]
