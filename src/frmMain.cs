@@ -35,6 +35,11 @@ namespace AltaRex
         /// </summary>
         public static string major_rel = Assembly.GetExecutingAssembly().GetName().Version.Major.ToString();
 
+        /// <summary>
+        /// The folder of the program, where its scripts and the rainfall file are.
+        /// </summary>
+        private static readonly string program_directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+
         private const string company = "AltaRex";
         private const string app_name = "AltaRex";
 
@@ -59,7 +64,7 @@ namespace AltaRex
         {
             try
             {
-                HYDRO_DB.targetRFdb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RAINFALL.db");
+                HYDRO_DB.targetRFdb = Path.Combine(program_directory, "RAINFALL.db");
                 if (!File.Exists(HYDRO_DB.targetRFdb))
                 {
                     createDatabase(HYDRO_DB.targetRFdb, "RainfallDB.sql");
@@ -87,7 +92,7 @@ namespace AltaRex
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + file))
             {
                 connection.Open();
-                SQLiteCommand command = new SQLiteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, script)), connection);
+                SQLiteCommand command = new SQLiteCommand(File.ReadAllText(Path.Combine(program_directory, script)), connection);
                 command.ExecuteNonQuery();
             }
         }

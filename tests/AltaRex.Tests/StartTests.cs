@@ -42,7 +42,7 @@ namespace AltaRex.Tests
         public void TheProgramStartsToItsMainWindowWithTheRainfallFileBesideIt()
         {
             Ui.Reset();
-            string rainfall = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RAINFALL.db");
+            string rainfall = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "RAINFALL.db");
             File.Delete(rainfall);
             frmMain.current_database = string.Empty;
             frmProject.current_project_id = string.Empty;

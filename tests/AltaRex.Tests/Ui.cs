@@ -130,7 +130,7 @@ namespace AltaRex.Tests
         public static string Project()
         {
             string file = Path.Combine(Folder(), "project.db");
-            Run(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProjectDB.sql")));
+            Run(file, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "ProjectDB.sql")));
             frmMain.current_database = file;
             HYDRO_DB.current_directory = Path.GetDirectoryName(file);
             HYDRO_DB.CreateDbConnection();
@@ -143,7 +143,7 @@ namespace AltaRex.Tests
         public static void Rainfall(string station, params double[] bde)
         {
             HYDRO_DB.targetRFdb = Path.Combine(Folder(), "RAINFALL.db");
-            Run(HYDRO_DB.targetRFdb, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RainfallDB.sql")) +
+            Run(HYDRO_DB.targetRFdb, File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "RainfallDB.sql")) +
                 "INSERT INTO STORMDATA VALUES ('" + station + "', " + string.Join(", ", bde.Select(v => v.ToString(System.Globalization.CultureInfo.InvariantCulture))) + ");");
         }
     }
