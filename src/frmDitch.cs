@@ -416,14 +416,14 @@ namespace AltaRex
                 else
                     comments.Text = "Decreasing Stations";
                 
-                // This order matters. Validate pushes the focused box's text into its binding
-                // (Mono implements neither Validate nor EndEdit's pull from the bound boxes, so
-                // every detail box's binding is written next), EndEdit commits the row to the
-                // DataTable, and only then does Update write it to the database.
+                // This order matters. Validate pushes the focused box's text into its binding,
+                // EndEdit commits the row to the DataTable, and only then does Update write it to
+                // the database.
                 Validate();
-                foreach (Control box in GBDitchDetails.Controls)
-                    foreach (Binding b in box.DataBindings)
-                        b.WriteValue();
+                // Mono implements neither Validate nor EndEdit's pull from the bound boxes, so
+                // every binding is written here first.
+                foreach (Binding b in dITCHBindingSource.CurrencyManager.Bindings)
+                    b.WriteValue();
                 dITCHBindingSource.EndEdit();
                 dITCHTableAdapter.Update(this.altaRexDataSet.DITCH);
                 dITCHBindingSource.ResetBindings(false);
