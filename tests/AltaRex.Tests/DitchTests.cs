@@ -38,15 +38,6 @@ namespace AltaRex.Tests
             Ui.Set(f, "to_stationR", toR);
         }
 
-        /// <summary>
-        /// Clicks a dialog button after the current timer tick, so a message box it shows is answered.
-        /// </summary>
-        static void Press(Form f, string button)
-        {
-            Button b = (Button)Ui.Find(f, button);
-            f.BeginInvoke(new Action(b.PerformClick));
-        }
-
         [Fact]
         public void AddAndSaveStoresTheDitchWithItsStationDirection()
         {
@@ -120,11 +111,11 @@ namespace AltaRex.Tests
                 "INSERT INTO SECTION_LINING (SECTION_NUMBER, DITCH_NUMBER) VALUES ('S1', 'D1');" +
                 "INSERT INTO SECTION_PLOT (DITCH_NUMBER, SECTION_NUMBER) VALUES ('D1', 'S1');");
             string shown = null;
-            Ui.When<frmDitchModify>(m => { shown = ((Control)Ui.Find(m, "current_number")).Text; Ui.Set(m, "new_number", " "); Press(m, "btnOK"); });
-            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D2"); Press(m, "btnOK"); });
-            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D7"); Press(m, "btnOK"); });
+            Ui.When<frmDitchModify>(m => { shown = ((Control)Ui.Find(m, "current_number")).Text; Ui.Set(m, "new_number", " "); ((Button)Ui.Find(m, "btnOK")).PerformClick(); });
+            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D2"); ((Button)Ui.Find(m, "btnOK")).PerformClick(); });
+            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D7"); ((Button)Ui.Find(m, "btnOK")).PerformClick(); });
             Ui.Click(f, "modifyDitchNumberToolStripMenuItem");
-            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D8"); Press(m, "btnCancel"); });
+            Ui.When<frmDitchModify>(m => { Ui.Set(m, "new_number", "D8"); ((Button)Ui.Find(m, "btnCancel")).PerformClick(); });
             Ui.Click(f, "modifyDitchNumberToolStripMenuItem");
             f.Close();
             Assert.Equal("D1", shown);

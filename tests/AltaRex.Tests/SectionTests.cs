@@ -45,15 +45,10 @@ namespace AltaRex.Tests
             {
                 Ui.When(step);
             }
-            Ui.When<frmSections>(f => Later(f, "exitToolStripMenuItem"));
+            Ui.When<frmSections>(f => Ui.Click(f, "exitToolStripMenuItem"));
             Ui.Click(ditch, "designSectionsToolStripMenuItem");
             ditch.Close();
         }
-
-        /// <summary>
-        /// Clicks after the current step, so the forms timer is free to answer the message box it shows.
-        /// </summary>
-        static void Later(Form f, string menuItem) { f.BeginInvoke(new Action(() => Ui.Click(f, menuItem))); }
 
         static string Text(Form f, string box) { return ((Control)Ui.Find(f, box)).Text; }
         static void Check(Form f, string option) { ((RadioButton)Ui.Find(f, option)).Checked = true; }
@@ -84,7 +79,7 @@ namespace AltaRex.Tests
                 Ui.Set(f, "area2", "1");
                 Ui.Set(f, "c2", "0.3");
                 Ui.Set(f, "tc", "10");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "10", "50" }, new[] { fromL, fromR });
             Assert.Equal(new[] { "1050", "1550", "500.000", "0.0100", "True", "False", "2,1,,", "0.5,0.3,,", "3.000", "1.300", "3.000", "1.300",
@@ -112,7 +107,7 @@ namespace AltaRex.Tests
                 Ui.Set(f, "el_out_rttr", "95");
                 Ui.Set(f, "area1", "1");
                 Ui.Set(f, "c1", "0.9");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "None,S1", "15", "50", "100", "2", "10", "TrueTrue" }, carried);
             Assert.Equal(new[] { "1550", "2000", "450.000", "0.0111", "4.000", "2.200", F(0.9 * I2), F(2.2 * I2) },
@@ -137,7 +132,7 @@ namespace AltaRex.Tests
                 Ui.Set(f, "area2", "20");
                 Ui.Set(f, "c2", "0.8");
                 Ui.Set(f, "tc", "10");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "True", "30,20,,", F(50 * 500 / 43560.0), F(31 * 500 / 43560.0) },
                 new[] { "OPTION_STRIPMETHOD", "AREABUFSTR1", "SECTION_AREA", "SECTION_CA" }.Select(c => Col(c, "S1")));
@@ -160,13 +155,13 @@ namespace AltaRex.Tests
                 Ui.Set(f, "secq10", "2");
                 Ui.Set(f, "secq50", "3");
                 Ui.Set(f, "secq100", "4");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             }, f =>
             {
                 added = new[] { "OPTION_INPUTQ", "ACCQ2", "ACCQ10", "ACCQ50", "ACCQ100" }.Select(c => Col(c, "S2")).ToArray();
                 Ui.Click(f, "editSectionToolStripMenuItem");
                 Ui.Set(f, "secq2", "5");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "True", "8.000", "11.000", "14.000", "17.000" }, added);
             Assert.Equal("12.000", Col("ACCQ2", "S2"));
@@ -185,12 +180,12 @@ namespace AltaRex.Tests
                 Ui.Click(f, "addSectionToolStripMenuItem");
                 Ui.Set(f, "to_sectionL", "15");
                 Ui.Set(f, "to_sectionR", "50");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             }, f =>
             {
                 Ui.Set(f, "Section_Number", "S1");
                 Ui.Set(f, "to_sectionL", "");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "Section Number Cannot Be Blank!", "Exit without Saving?" }, new[] { Ui.Messages[0], Ui.Messages[2] });
             Assert.Equal(3, Ui.Messages.Count);
@@ -203,15 +198,15 @@ namespace AltaRex.Tests
             frmDitch ditch = OpenDitch("TFM", "INSERT INTO DITCH_SECTION (SECTION_NUMBER, DITCH_NUMBER) VALUES ('S1', 'D1'), ('S2', 'D1'), ('S9', 'D2');");
             Sections(ditch, f =>
             {
-                Later(f, "modifySectionNumberToolStripMenuItem");
+                Ui.Click(f, "modifySectionNumberToolStripMenuItem");
             }, f =>
             {
                 Ui.Set(f, "newSection_Number", "S2");
-                Later(f, "modifySectionNumberToolStripMenuItem");
+                Ui.Click(f, "modifySectionNumberToolStripMenuItem");
             }, f =>
             {
                 Ui.Set(f, "newSection_Number", "S9");
-                Later(f, "modifySectionNumberToolStripMenuItem");
+                Ui.Click(f, "modifySectionNumberToolStripMenuItem");
             });
             Assert.Equal(new[] { "New Section Number Cannot Be Blank!", "Section Number S2 is already in this ditch!" }, Ui.Messages);
             Assert.Equal("S2,S9|S9", Numbers("D1") + "|" + Numbers("D2"));
@@ -222,7 +217,7 @@ namespace AltaRex.Tests
         {
             frmDitch ditch = OpenDitch("TFM", "INSERT INTO DITCH_SECTION (SECTION_NUMBER, DITCH_NUMBER) VALUES ('S1', 'D1'), ('S2', 'D1'), ('S1', 'D2');");
             Ui.Answers.Enqueue("Yes");
-            Sections(ditch, f => Later(f, "deleteSectionToolStripMenuItem"));
+            Sections(ditch, f => Ui.Click(f, "deleteSectionToolStripMenuItem"));
             Assert.Equal(new[] { "Delete Current Section Number - S1 ?" }, Ui.Messages);
             Assert.Equal("S2|S1", Numbers("D1") + "|" + Numbers("D2"));
         }
@@ -240,7 +235,7 @@ namespace AltaRex.Tests
                 Ui.Set(f, "Section_Number", "S2");
                 Ui.Set(f, "to_sectionL", "20");
                 Ui.Set(f, "to_sectionR", "00");
-                Later(f, "saveSectionToolStripMenuItem");
+                Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.IsType<frmSections_PVMV1>(opened);
             Assert.Contains("Permissible Velocity Method", opened.Text);
