@@ -44,6 +44,7 @@ namespace AltaRex.Tests
             frmDitch f = Open(null);
             Ui.Click(f, "addDitchToolStripMenuItem");
             Fill(f, "D1", "10", "50", "12", "25");
+            Ui.Key(f, "Roadway", Keys.Control | Keys.X);
             Ui.Click(f, "saveDitchToolStripMenuItem");
             Ui.Click(f, "addDitchToolStripMenuItem");
             Fill(f, "D2", "12", "25", "10", "50");

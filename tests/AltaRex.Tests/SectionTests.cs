@@ -79,6 +79,7 @@ namespace AltaRex.Tests
                 Ui.Set(f, "area2", "1");
                 Ui.Set(f, "c2", "0.3");
                 Ui.Set(f, "tc", "10");
+                Ui.Key(f, "tc", Keys.Control | Keys.X);
                 Ui.Click(f, "saveSectionToolStripMenuItem");
             });
             Assert.Equal(new[] { "10", "50" }, new[] { fromL, fromR });

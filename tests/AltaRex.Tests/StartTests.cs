@@ -110,6 +110,9 @@ namespace AltaRex.Tests
                 Ui.Set(f, "project_id", "P1");
                 Ui.Click(f, "saveToolStripMenuItem");
                 Ui.Set(f, "project_name", "Route 29");
+                // Copy and cut in a text box are the text box's, not Cancel's or Exit's.
+                Ui.Key(f, "project_name", Keys.Control | Keys.C);
+                Ui.Key(f, "project_name", Keys.Control | Keys.X);
                 Ui.Click(f, "saveToolStripMenuItem");
             });
             main.newProject(file);

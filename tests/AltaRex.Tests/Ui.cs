@@ -69,6 +69,18 @@ namespace AltaRex.Tests
             ((Control)Find(form, textBox)).Text = text;
         }
 
+        /// <summary>
+        /// A key pressed in a focused control, as the message loop first hands it on: to the
+        /// control's ProcessCmdKey, which passes it up to the form and its menu shortcuts.
+        /// </summary>
+        public static void Key(Form form, string control, Keys keys)
+        {
+            Control c = (Control)Find(form, control);
+            c.Focus();
+            object[] args = { Message.Create(c.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero), keys };
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, args);
+        }
+
         private static void Tick(object sender, EventArgs e)
         {
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
