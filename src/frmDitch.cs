@@ -632,7 +632,9 @@ namespace AltaRex
         /// </summary>
         private static int getditchsectionreport_data(int I, string Ditch_no)
         {
-            SQLiteConnection dbcon;
+            SQLiteConnection dbcon = null;
+            SQLiteCommand Sectioncmd = null;
+            SQLiteDataReader SectionReader = null;
             string strsql = "", Section_no = "",target_cell_value, channel_shape = "";
             string section_option,strip_option,strip_method,strbuffer1,cbufstr1;
             double d_length=0.0,wstr = 0.0;
@@ -645,10 +647,10 @@ namespace AltaRex
 
                 dbcon = new SQLiteConnection();
                 dbcon.ConnectionString = "Data Source=" + frmMain.current_database;
-                SQLiteCommand Sectioncmd = new SQLiteCommand(strsql, dbcon);
+                Sectioncmd = new SQLiteCommand(strsql, dbcon);
                 Sectioncmd.Parameters.AddWithValue("@ditch_number", Ditch_no);
                 dbcon.Open();
-                SQLiteDataReader SectionReader = Sectioncmd.ExecuteReader();
+                SectionReader = Sectioncmd.ExecuteReader();
                 if (SectionReader.HasRows)
                 {
                     while (SectionReader.Read())
@@ -831,11 +833,21 @@ namespace AltaRex
                 MessageBox.Show(e.Message);
                 return (I);
             }
+            finally
+            {
+                // Reader, command and connection are released in this order on every path, so the
+                // project file is not left open once per report.
+                if (SectionReader != null) SectionReader.Close();
+                if (Sectioncmd != null) Sectioncmd.Dispose();
+                if (dbcon != null) dbcon.Close();
+            }
         }
 
         private static  void getditchliningreport_data(int I, string Ditch_no, string Section_no)
         {
-            SQLiteConnection dbcon;
+            SQLiteConnection dbcon = null;
+            SQLiteCommand SPcmd = null;
+            SQLiteDataReader SPReader = null;
             string strsql = null;
             string target_cell_value = "";
 
@@ -848,11 +860,11 @@ namespace AltaRex
 
                 dbcon = new SQLiteConnection();
                 dbcon.ConnectionString = "Data Source=" + frmMain.current_database;
-                SQLiteCommand SPcmd = new SQLiteCommand(strsql, dbcon);
+                SPcmd = new SQLiteCommand(strsql, dbcon);
                 SPcmd.Parameters.AddWithValue("@ditch_number", Ditch_no);
                 SPcmd.Parameters.AddWithValue("@section_number", Section_no);
                 dbcon.Open();
-                SQLiteDataReader SPReader = SPcmd.ExecuteReader();
+                SPReader = SPcmd.ExecuteReader();
                 if (SPReader.HasRows)
                 {
                     while (SPReader.Read())
@@ -892,6 +904,12 @@ namespace AltaRex
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (SPReader != null) SPReader.Close();
+                if (SPcmd != null) SPcmd.Dispose();
+                if (dbcon != null) dbcon.Close();
             }
         }
 

@@ -178,6 +178,24 @@ namespace AltaRex.Tests
             return sheet;
         }
 
+        /// <summary>
+        /// How many of this process's file handles are on the project file.
+        /// </summary>
+        static int OpenFiles()
+        {
+            int n = 0;
+            byte[] target = new byte[4096];
+            foreach (string fd in System.IO.Directory.GetFiles("/proc/self/fd"))
+            {
+                int length = readlink(fd, target, target.Length);
+                if (length > 0 && System.Text.Encoding.UTF8.GetString(target, 0, length) == frmMain.current_database) n++;
+            }
+            return n;
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int readlink(string path, byte[] target, int size);
+
         static string Row(Sheet s, int row)
         {
             List<string> cells = new List<string>();
@@ -199,8 +217,10 @@ namespace AltaRex.Tests
                 "VALUES ('S3', 'D1', 1752, 1852, '100', 'True', 'False', '1', '3', '4');" +
                 "INSERT INTO DITCH_SECTION (SECTION_NUMBER, DITCH_NUMBER, SECTION_LENGTH) VALUES ('S9', 'D2', '50');" +
                 "INSERT INTO SECTION_PLOT VALUES ('D1', 'S1', '2.1', '0.4', '2.6', '0.5', '0.8', '1.1', 'Grass', 'ok');");
+            int open = OpenFiles();
             Sheet tfm = Report("TFM");
             Sheet psm = Report("PSM");
+            Assert.Equal(open, OpenFiles());
             Assert.Equal("|S1|0|300||2|0.5|1", Row(tfm, 10));
             Assert.Equal("|||||4|0.25|1", Row(tfm, 11));
             Assert.Equal("||||||||2|5|Rect.|1.5|300|100|97|0.01|6.1|14.3|0.8|2.1|0.4|7.9|18.5|1.1|2.6|0.5|Grass|ok", Row(tfm, 12));
