@@ -437,6 +437,8 @@ namespace AltaRex
             {
                 MessageBox.Show(er.Message, " Update failed");
                 dITCHBindingSource.CancelEdit();
+                // EndEdit has already committed the row; the table goes back to what the file holds.
+                this.altaRexDataSet.DITCH.RejectChanges();
                 activate_menu("VIEW"); // sets the visibility of menu items based on the mode
             } //catch
         }

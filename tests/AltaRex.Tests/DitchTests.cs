@@ -49,11 +49,22 @@ namespace AltaRex.Tests
             Ui.Click(f, "addDitchToolStripMenuItem");
             Fill(f, "D2", "12", "25", "10", "50");
             Ui.Click(f, "saveDitchToolStripMenuItem");
+            // A number the file already holds is refused, and leaves nothing behind for the next save.
+            Ui.Click(f, "addDitchToolStripMenuItem");
+            Fill(f, "D1", "1", "00", "2", "00");
+            Ui.Click(f, "saveDitchToolStripMenuItem");
+            Ui.Click(f, "addDitchToolStripMenuItem");
+            Fill(f, "D3", "1", "00", "2", "00");
+            Ui.Click(f, "saveDitchToolStripMenuItem");
+            int rows = ((BindingSource)Ui.Find(f, "dITCHBindingSource")).Count;
             f.Close();
             Assert.Equal("Main St|10|50|12|25|Increasing Stations", TestDb.Scalar("SELECT ROADWAY||'|'||FROM_STATIONL||'|'||FROM_STATIONR||'|'||TO_STATIONL||'|'||TO_STATIONR||'|'||COMMENTS FROM DITCH WHERE DITCH_NUMBER = 'D1'"));
             Assert.Equal("Decreasing Stations", TestDb.Scalar("SELECT COMMENTS FROM DITCH WHERE DITCH_NUMBER = 'D2'"));
-            Assert.Equal(2, frmDitch.ditchrecs);
-            Assert.Equal(new[] { "Update successful", "Update successful" }, Ui.Messages);
+            Assert.Equal(3L, TestDb.Scalar("SELECT COUNT(*) FROM DITCH"));
+            Assert.Equal(3, rows);
+            Assert.Equal(3, frmDitch.ditchrecs);
+            Assert.Equal(new[] { "Update successful", "Update successful", "Update successful" }, new[] { Ui.Messages[0], Ui.Messages[1], Ui.Messages[3] });
+            Assert.Contains("UNIQUE", Ui.Messages[2]);
         }
 
         [Fact]
