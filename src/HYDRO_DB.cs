@@ -111,7 +111,7 @@ namespace AltaRex
             // Returns the lining velocity stored for one section of one ditch, or 0 when there is
             // no lining row or the read fails.
             string stringQuery = null;
-            SQLiteConnection myConnection;
+            SQLiteConnection myConnection = null;
             double preVelocity = 0;
 
 
@@ -139,8 +139,8 @@ namespace AltaRex
             }
             catch (Exception ex)
             {
-                // On error the connection is not closed here, and the 0 returned looks the same as
-                // a valid zero velocity.
+                // The 0 returned on error looks the same as a valid zero velocity.
+                if (myConnection != null) myConnection.Close();
                 MessageBox.Show(ex.Message, "Pre-Section Velocity");
                 return 0;
             }
@@ -351,7 +351,7 @@ namespace AltaRex
         public static void updateSectionNumber(string new_idnumber, string current_idnumber)
         {
 
-           SQLiteConnection myConnection;
+           SQLiteConnection myConnection = null;
            
             
             try
@@ -359,14 +359,14 @@ namespace AltaRex
 
                 myConnection = new SQLiteConnection("Data Source=" + frmMain.current_database);
                 myConnection.Open();
+                // The three updates are one transaction; a failure partway renames nothing.
+                SQLiteTransaction transaction = myConnection.BeginTransaction();
                 // Like the other two updates this one renames the section of this ditch only.
                 string updateString = "UPDATE DITCH_SECTION SET SECTION_NUMBER = @new WHERE DITCH_NUMBER = @ditch AND " + "SECTION_NUMBER = @current";
                 SQLiteCommand myCommand1 = new SQLiteCommand(updateString, myConnection);
                 myCommand1.Parameters.AddWithValue("@new", new_idnumber);
                 myCommand1.Parameters.AddWithValue("@ditch", frmDitch.ditchNumber);
                 myCommand1.Parameters.AddWithValue("@current", current_idnumber);
-                // The three updates are not in a transaction; a failure partway leaves some tables
-                // renamed and others not.
                 myCommand1.ExecuteNonQuery();
 
                 updateString = "UPDATE SECTION_LINING SET SECTION_NUMBER = @new WHERE DITCH_NUMBER = @ditch AND SECTION_NUMBER = @current";
@@ -384,6 +384,7 @@ namespace AltaRex
                 myCommand3.Parameters.AddWithValue("@ditch", frmDitch.ditchNumber);
                 myCommand3.Parameters.AddWithValue("@current", current_idnumber);
                 myCommand3.ExecuteNonQuery();
+                transaction.Commit();
 
 
                 myConnection.Close();
@@ -391,24 +392,27 @@ namespace AltaRex
 
             catch (Exception ex)
             {
+                // Closing rolls back what the transaction did.
+                if (myConnection != null) myConnection.Close();
                 MessageBox.Show(ex.Message, "Cannot open connection ! ");
             }
         }
         //////////////////// Update Ditch NUmber//////////////////
         public static void updateDitchNumber(string new_idnumber, string current_idnumber)
         {
-            SQLiteConnection myConnection;
+            SQLiteConnection myConnection = null;
 
             try
             {
                 myConnection = new SQLiteConnection("Data Source=" + frmMain.current_database);
                 myConnection.Open();
+                // The four updates are one transaction, so the ditch number is never split across
+                // tables.
+                SQLiteTransaction transaction = myConnection.BeginTransaction();
                 string updateString = "UPDATE DITCH SET DITCH_NUMBER = @new WHERE " + "DITCH_NUMBER = @current";
                 SQLiteCommand myCommand1 = new SQLiteCommand(updateString, myConnection);
                 myCommand1.Parameters.AddWithValue("@new", new_idnumber);
                 myCommand1.Parameters.AddWithValue("@current", current_idnumber);
-                // No transaction wraps the four updates, so an error after the first leaves the
-                // ditch number split across tables.
                 myCommand1.ExecuteNonQuery();
 
 
@@ -431,12 +435,15 @@ namespace AltaRex
                 myCommand4.Parameters.AddWithValue("@new", new_idnumber);
                 myCommand4.Parameters.AddWithValue("@ditch", frmDitch.ditchNumber);
                 myCommand4.ExecuteNonQuery();
+                transaction.Commit();
 
                 myConnection.Close();
             }
 
             catch (Exception ex)
             {
+                // Closing rolls back what the transaction did.
+                if (myConnection != null) myConnection.Close();
                 MessageBox.Show(ex.Message, "Cannot open connection ! ");
             }
         }
@@ -463,7 +470,7 @@ namespace AltaRex
                     {
                         MessageBox.Show("Please delete Section Record(s) first before deleting the Ditch record!", "AltaRex"
                             , MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        // Returns before the Close call, leaving this connection open.
+                        myConnection.Close();
                         return -1;
                     }
                     String deleteString = "DELETE FROM DITCH_SECTION WHERE DITCH_NUMBER = @id";
