@@ -108,8 +108,7 @@ namespace AltaRex
         public static string fromDStL, fromDStR, toDStL, toDStR;
 
         /// <summary>
-        /// Fixed at 250 slots. The Modify Ditch Number step fills slots 0 to ditchrecs-1 and leaves
-        /// any later slots holding whatever an earlier fill put there.
+        /// The Modify Ditch Number step makes it one slot a ditch and fills them in grid order.
         /// </summary>
         public static string[] Ditches = new string[250];
 
@@ -303,9 +302,10 @@ namespace AltaRex
         /// Station text is in "left+right" form. The Leave handlers keep the right part below 100,
         /// so it never carries into the left part. Example: 12+50 to 15+25 gives FromSt 1250 and
         /// ToSt 1525, so the direction is "UP". Equal stations count as "DOWN". If the text does
-        /// not parse, a message is shown and the statics keep their previous values.
+        /// not parse, a message is shown, the statics keep their previous values and false is
+        /// returned.
         /// </summary>
-        private void compute_station_values() 
+        private bool compute_station_values() 
         {
             //Station value(FromSt) is constructed using From Station left and right text boxes
             //Station value(ToSt) is constructed using To Station left and right text boxes
@@ -326,10 +326,12 @@ namespace AltaRex
                 {
                     section_direction = "DOWN";
                 }
+                return true;
            }
             catch (Exception e)
             {
-                MessageBox.Show("Error - Station Values: ", e.Message);
+                MessageBox.Show("Error - Station Values: " + e.Message);
+                return false;
             }
         }
         /// <summary>
@@ -408,8 +410,10 @@ namespace AltaRex
             try
             {
                 // The comments box is read-only but bound to COMMENTS. Setting it here, before
-                // EndEdit, stores the direction text with the row.
-                compute_station_values();
+                // EndEdit, stores the direction text with the row; stations that do not compute
+                // are not saved.
+                if (compute_station_values() == false)
+                    return;
                 
                 if (FromSt < ToSt)
                     comments.Text = "Increasing Stations";
@@ -949,7 +953,7 @@ namespace AltaRex
             }
             catch (Exception er)
             {
-                MessageBox.Show("Delete data: ", er.Message);
+                MessageBox.Show("Delete data: " + er.Message);
             }
         }
 
@@ -967,6 +971,7 @@ namespace AltaRex
                 // Slots 0 to ditchrecs-1 of Ditches follow grid order. The refill after the dialog
                 // picks up any renamed numbers.
                 ditchNumber = Ditch_Number.Text;
+                Ditches = new string[ditchrecs];
                 for (int i = 0; i < ditchrecs; i++)
                 {
                     Ditches[i] = DitchdataGridView.Rows[i].Cells[0].Value.ToString();

@@ -106,7 +106,8 @@ namespace AltaRex {
          catch (Exception) {
             try {
                int isl = txt.SelectionStart - 1;
-               if (txt.Text != ".") {
+               // Unlike a decimal box, a lone "." is no start of a whole number, so it goes too.
+               if (txt.Text != "") {
                   txt.Text = txt.Text.Remove(isl, 1);
                   txt.SelectionStart = isl;
                   txt.SelectionLength = 0;
@@ -278,6 +279,7 @@ namespace AltaRex {
             f = new frmAboutNL();
 
          f.ShowDialog();
+         f.Dispose();
       }
 
       /// <summary>
