@@ -504,7 +504,9 @@ namespace AltaRex
 
         private void from_stationR_Leave(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(from_stationR.Text))
+            // A lone period, which the decimal box keeps while typing, counts as blank here, so
+            // the check below can parse the box.
+            if (string.IsNullOrEmpty(from_stationR.Text) || from_stationR.Text == ".")
             {
                 from_stationR.Text = "00.00";
             }
@@ -525,7 +527,7 @@ namespace AltaRex
 
         private void to_stationR_Leave(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(to_stationR.Text))
+            if (string.IsNullOrEmpty(to_stationR.Text) || to_stationR.Text == ".")
             {
                 to_stationR.Text = "00.00";
             }

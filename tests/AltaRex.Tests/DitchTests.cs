@@ -75,9 +75,13 @@ namespace AltaRex.Tests
             Assert.False(((Control)Ui.Find(f, "Ditch_Number")).Enabled);
             Ui.Set(f, "Roadway", "Route 9");
             Ui.Set(f, "to_stationL", "9");
+            // A lone period left in a station's right part counts as blank.
+            ((Control)Ui.Find(f, "from_stationR")).Focus();
+            Ui.Set(f, "from_stationR", ".");
+            ((Control)Ui.Find(f, "Roadway")).Focus();
             Ui.Click(f, "saveDitchToolStripMenuItem");
             f.Close();
-            Assert.Equal("Route 9|9|Decreasing Stations", TestDb.Scalar("SELECT ROADWAY||'|'||TO_STATIONL||'|'||COMMENTS FROM DITCH WHERE DITCH_NUMBER = 'D1'"));
+            Assert.Equal("Route 9|00.00|9|Decreasing Stations", TestDb.Scalar("SELECT ROADWAY||'|'||FROM_STATIONR||'|'||TO_STATIONL||'|'||COMMENTS FROM DITCH WHERE DITCH_NUMBER = 'D1'"));
             Assert.Equal(new[] { "Update successful" }, Ui.Messages);
         }
 
