@@ -352,6 +352,7 @@ namespace AltaRex
         {
 
            SQLiteConnection myConnection = null;
+           SQLiteTransaction transaction = null;
            
             
             try
@@ -360,7 +361,7 @@ namespace AltaRex
                 myConnection = new SQLiteConnection("Data Source=" + frmMain.current_database);
                 myConnection.Open();
                 // The three updates are one transaction; a failure partway renames nothing.
-                SQLiteTransaction transaction = myConnection.BeginTransaction();
+                transaction = myConnection.BeginTransaction();
                 // Like the other two updates this one renames the section of this ditch only.
                 string updateString = "UPDATE DITCH_SECTION SET SECTION_NUMBER = @new WHERE DITCH_NUMBER = @ditch AND " + "SECTION_NUMBER = @current";
                 SQLiteCommand myCommand1 = new SQLiteCommand(updateString, myConnection);
@@ -392,7 +393,7 @@ namespace AltaRex
 
             catch (Exception ex)
             {
-                // Closing rolls back what the transaction did.
+                if (transaction != null) transaction.Rollback();
                 if (myConnection != null) myConnection.Close();
                 MessageBox.Show(ex.Message, "Cannot open connection ! ");
             }
@@ -401,6 +402,7 @@ namespace AltaRex
         public static void updateDitchNumber(string new_idnumber, string current_idnumber)
         {
             SQLiteConnection myConnection = null;
+            SQLiteTransaction transaction = null;
 
             try
             {
@@ -408,7 +410,7 @@ namespace AltaRex
                 myConnection.Open();
                 // The four updates are one transaction, so the ditch number is never split across
                 // tables.
-                SQLiteTransaction transaction = myConnection.BeginTransaction();
+                transaction = myConnection.BeginTransaction();
                 string updateString = "UPDATE DITCH SET DITCH_NUMBER = @new WHERE " + "DITCH_NUMBER = @current";
                 SQLiteCommand myCommand1 = new SQLiteCommand(updateString, myConnection);
                 myCommand1.Parameters.AddWithValue("@new", new_idnumber);
@@ -442,7 +444,7 @@ namespace AltaRex
 
             catch (Exception ex)
             {
-                // Closing rolls back what the transaction did.
+                if (transaction != null) transaction.Rollback();
                 if (myConnection != null) myConnection.Close();
                 MessageBox.Show(ex.Message, "Cannot open connection ! ");
             }
