@@ -108,7 +108,7 @@ namespace AltaRex
         public static string fromDStL, fromDStR, toDStL, toDStR;
 
         /// <summary>
-        /// The Modify Ditch Number step makes it one slot a ditch and fills them in grid order.
+        /// Modify Ditch Number sizes it to the ditches and fills one slot each, in grid order.
         /// </summary>
         public static string[] Ditches = new string[250];
 
