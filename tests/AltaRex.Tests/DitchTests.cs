@@ -232,6 +232,9 @@ namespace AltaRex.Tests
                 "VALUES ('S3', 'D1', 1752, 1852, '100', 'True', 'False', '1', '3', '4');" +
                 "INSERT INTO DITCH_SECTION (SECTION_NUMBER, DITCH_NUMBER, SECTION_LENGTH) VALUES ('S9', 'D2', '50');" +
                 "INSERT INTO SECTION_PLOT VALUES ('D1', 'S1', '2.1', '0.4', '2.6', '0.5', '0.8', '1.1', 'Grass', 'ok');");
+            // Connections that earlier steps left to the collector are closed first.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             int open = OpenFiles();
             Sheet tfm = Report("TFM");
             Sheet psm = Report("PSM");
