@@ -19,9 +19,9 @@ namespace AltaRex
         private System.ComponentModel.IContainer components = null;
         private SplitContainer splitContainer1;
         private GroupBox GBDitchDetails;
-        private TextBox textBox2;
+        private TextBox to_offset;
         private Label label8;
-        private TextBox textBox3;
+        private TextBox from_offset;
         private Label label9;
         private TextBox to_stationR;
         private Label label6;
@@ -1026,9 +1026,9 @@ namespace AltaRex
             this.altaRexDataSet = new AltaRexDataSet();
             this.label10 = new System.Windows.Forms.Label();
             this.GBDitchDetails = new System.Windows.Forms.GroupBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.to_offset = new System.Windows.Forms.TextBox();
             this.label8 = new System.Windows.Forms.Label();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.from_offset = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
             this.to_stationR = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -1215,9 +1215,9 @@ namespace AltaRex
             // 
             // GBDitchDetails
             // 
-            this.GBDitchDetails.Controls.Add(this.textBox2);
+            this.GBDitchDetails.Controls.Add(this.to_offset);
             this.GBDitchDetails.Controls.Add(this.label8);
-            this.GBDitchDetails.Controls.Add(this.textBox3);
+            this.GBDitchDetails.Controls.Add(this.from_offset);
             this.GBDitchDetails.Controls.Add(this.label9);
             this.GBDitchDetails.Controls.Add(this.to_stationR);
             this.GBDitchDetails.Controls.Add(this.label6);
@@ -1240,13 +1240,13 @@ namespace AltaRex
             this.GBDitchDetails.TabStop = false;
             this.GBDitchDetails.Text = "Ditch Details";
             // 
-            // textBox2
+            // to_offset
             // 
-            this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dITCHBindingSource, "TO_OFFSET", true));
-            this.textBox2.Location = new System.Drawing.Point(147, 171);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(101, 20);
-            this.textBox2.TabIndex = 8;
+            this.to_offset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dITCHBindingSource, "TO_OFFSET", true));
+            this.to_offset.Location = new System.Drawing.Point(147, 171);
+            this.to_offset.Name = "to_offset";
+            this.to_offset.Size = new System.Drawing.Size(101, 20);
+            this.to_offset.TabIndex = 8;
             // 
             // label8
             // 
@@ -1257,13 +1257,13 @@ namespace AltaRex
             this.label8.TabIndex = 36;
             this.label8.Text = "To Offset";
             // 
-            // textBox3
+            // from_offset
             // 
-            this.textBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dITCHBindingSource, "FROM_OFFSET", true));
-            this.textBox3.Location = new System.Drawing.Point(147, 145);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(101, 20);
-            this.textBox3.TabIndex = 7;
+            this.from_offset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dITCHBindingSource, "FROM_OFFSET", true));
+            this.from_offset.Location = new System.Drawing.Point(147, 145);
+            this.from_offset.Name = "from_offset";
+            this.from_offset.Size = new System.Drawing.Size(101, 20);
+            this.from_offset.TabIndex = 7;
             // 
             // label9
             // 
