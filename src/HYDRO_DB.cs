@@ -55,7 +55,6 @@ namespace AltaRex
 
         public static void rainfall_coeff()
         {
-            string targetRFdb1 = HYDRO_DB.targetRFdb;
             // Returns the B, D and E coefficients for the 2, 10, 50 and 100 year storms of the
             // station chosen in frmProject.
             string stringquery = "SELECT YEAR2B, YEAR2D, YEAR2E, YEAR10B, YEAR10D, YEAR10E, YEAR50B, YEAR50D, YEAR50E, YEAR100B, YEAR100D, YEAR100E " +
@@ -65,7 +64,7 @@ namespace AltaRex
             // Separate connection because storm data lives in its own file named by targetRFdb,
             // not in the project database.
             SQLiteConnection ConnectionRainfall = new SQLiteConnection();
-            ConnectionRainfall.ConnectionString = "Data Source=" + targetRFdb1;
+            ConnectionRainfall.ConnectionString = "Data Source=" + targetRFdb;
 
             SQLiteCommand myCommandRainfall = new SQLiteCommand(stringquery, ConnectionRainfall);
             myCommandRainfall.Parameters.AddWithValue("@station", frmProject.current_noaastation);
@@ -192,7 +191,6 @@ namespace AltaRex
                
                 // The column list is split over three concatenations; each piece must keep its
                 // spacing or separating comma so the joined SQL stays valid.
-                stringquery = "";
                 stringquery = "SELECT SECTION_NUMBER,TO_SECTIONL,TO_SECTIONR,EL_OUT_RTTR,BW_RTTR,SSL_RTTR,SSR_RTTR,OPTION_SHAPEREC,OPTION_SHAPETRI, OPTION_SHAPETRA,OPTION_SHAPEIRR, ";
                
                 stringquery = stringquery + "HEIGHT_RTTR,FREEBOARD_RTTR,OPTION_INPUTQ,OPTION_COMPUTEQ,TC, ACCQ2, ACCQ10, ACCQ50, ACCQ100, ACC_AREA, ACC_CA, I2, I10, I50, I100 ";

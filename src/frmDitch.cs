@@ -603,7 +603,7 @@ namespace AltaRex
                 swlib.SetXLCell(4, 3, Roadway.Text);
                 swlib.SetXLCell(5, 3, frmProject.current_county);
                 swlib.SetXLCell(5, 13, frmProject.current_noaastation);
-                string d_ss, d_sections;
+                string d_ss;
                 i = 10;//starting row number on the report
 
                 if (Ditch_no == "ALL")
@@ -862,7 +862,6 @@ namespace AltaRex
             try
             {
 
-                strsql = "";
                 strsql = "SELECT VELOCITY2,FLOW_DEPTH2,VELOCITY10,FLOW_DEPTH10,SHEAR2,SHEAR10,LINING_PROVIDED, REMARKS ";
                 strsql = strsql + " FROM SECTION_PLOT WHERE DITCH_NUMBER = @ditch_number AND SECTION_NUMBER = @section_number";
 

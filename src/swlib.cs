@@ -354,7 +354,7 @@ namespace AltaRex {
               }
               else
               {
-                  MessageBox.Show("Cancelled", "SWMSoftVA", MessageBoxButtons.OK); ;
+                  MessageBox.Show("Cancelled", "SWMSoftVA", MessageBoxButtons.OK);
                   return false;
               }
 
