@@ -34,11 +34,11 @@ namespace AltaRex
         }
 
         //get rainfall coefficients
-        public static double raincoeff2B = 0;
         /// <summary>
         /// These keep their last loaded values; a station with no STORMDATA row leaves the previous
         /// station's coefficients (or zeros on first run) in place.
         /// </summary>
+        public static double raincoeff2B = 0;
         public static double raincoeff2D = 0;
         public static double raincoeff2E = 0;
         public static double raincoeff10B = 0;
